@@ -369,9 +369,10 @@ namespace priromex.PixelExerciser
 
         private void frmPixelExerciser_Paint(object sender, PaintEventArgs e)
         {
-            // Zones are only rebuilt while not maximized, so in full screen they keep the last
-            // windowed layout.
-            if (this.WindowState != FormWindowState.Maximized)
+            // Zones are only rebuilt while not in full screen, so there they keep the last
+            // windowed layout. The full-screen menu marks that mode, as Mono on 64-bit reads a
+            // maximized WindowState back as Normal.
+            if (this.ContextMenuStrip != this.mnuFullScreen)
             {
                 // Splits the client area into a 3x3 grid of hit zones. R1, R3, R7 and R9 are
                 // VIRTUALBORDER-square corners, R2, R4, R6 and R8 are edge strips, and R5 is the
@@ -436,7 +437,9 @@ namespace priromex.PixelExerciser
         private void frmPixelExerciser_Shown(object sender, EventArgs e)
         {
             // Keeps the form hidden until the disclaimer is answered. Any answer other than Yes
-            // exits the application.
+            // exits the application. Mono raises Shown again for the Show in ShowApplication, so
+            // the handler is removed first and the disclaimer is asked once.
+            this.Shown -= frmPixelExerciser_Shown;
             this.HideApplication();
             Disclaimer();
         }
@@ -567,7 +570,7 @@ namespace priromex.PixelExerciser
                 this.StopExercising();
             }
             this.BackColor = Color.Black;
-            if (this.WindowState == FormWindowState.Maximized)
+            if (this.ContextMenuStrip == this.mnuFullScreen)
             {
                 this.HideFullScreenText();
                 this.WindowState = FormWindowState.Normal;
