@@ -154,6 +154,7 @@ namespace priromex.PixelExerciser.Tests
             Menu("startstopToolStripMenuItem");
             Menu("fullScreenToolStripMenuItem");
             Pump(2000, () => form.Size == screen);
+            Pump(300);
             Control label = form.Controls["lblFullScreen"];
             Assert.Equal(screen, form.Size);
             Assert.Equal(Color.Black, form.BackColor);
