@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -121,6 +122,7 @@ namespace priromex.PixelExerciser.Tests
 
             Assert.Empty(Application.OpenForms);
         }
+
         [Fact]
         public void StartStop_CyclesRedGreenBlueThenShowsStripes()
         {
@@ -129,7 +131,7 @@ namespace priromex.PixelExerciser.Tests
             Menu("startstopToolStripMenuItem");
             Assert.Equal("Stop Exercising", form.ContextMenuStrip.Items["startstopToolStripMenuItem"].Text);
             Assert.Equal(Color.Red, form.BackColor);
-            var seen = new System.Collections.Generic.List<Color> { form.BackColor };
+            var seen = new List<Color> { form.BackColor };
             Pump(5000, () =>
             {
                 if (form.BackColor != seen.Last()) seen.Add(form.BackColor);
