@@ -561,6 +561,7 @@ namespace priromex.PixelExerciser
                 Application.DoEvents();
                 this.StartExercising();
             }
+            this._frmSettings.Dispose();
         }
         private void ToggleFullScreen()
         {

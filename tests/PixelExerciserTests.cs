@@ -214,9 +214,11 @@ namespace priromex.PixelExerciser.Tests
             Assert.Equal(40, timer.Interval);
             Assert.True(timer.Enabled);
 
-            Answer<frmSettings>(d => Press(d, false, "nudRefreshRate", "500"));
+            frmSettings closed = null;
+            Answer<frmSettings>(d => { closed = d; Press(d, false, "nudRefreshRate", "500"); });
             Menu("refreshRateToolStripMenuItem");
             Assert.Equal(40, GlobalVariables.REFRESHRATE);
+            Assert.True(closed.IsDisposed);
 
             Answer<frmSettings>(d => Press(d, true, "nudRefreshRate", "0"));
             Menu("refreshRateToolStripMenuItem");
