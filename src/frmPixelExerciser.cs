@@ -152,11 +152,9 @@ namespace priromex.PixelExerciser
         }
         private void frmPixelExerciser_MouseDown(object sender, MouseEventArgs e)
         {
-            var _with1 = e;
-
             // Only a left-button press starts a move or a resize. The right button is left to the
             // context menu.
-            if (_with1.Button == System.Windows.Forms.MouseButtons.Left)
+            if (e.Button == System.Windows.Forms.MouseButtons.Left)
             {
                 // Hit tests use the MOUSEPOS stored by the last hover in MouseMove, not e. The
                 // zones do not overlap, so a press picks at most one direction.
@@ -164,28 +162,28 @@ namespace priromex.PixelExerciser
                 {
                     ISREZISING = true;
                     ISRESIZINGTOPLEFT = true;
-                    RESIZESTART = PointToScreen(new System.Drawing.Point(_with1.X, _with1.Y));
+                    RESIZESTART = PointToScreen(new System.Drawing.Point(e.X, e.Y));
                 }
 
                 if (R2.Contains(MOUSEPOS))
                 {
                     ISREZISING = true;
                     ISRESIZINGTOP = true;
-                    RESIZESTART = PointToScreen(new System.Drawing.Point(_with1.X, _with1.Y));
+                    RESIZESTART = PointToScreen(new System.Drawing.Point(e.X, e.Y));
                 }
 
                 if (R3.Contains(MOUSEPOS))
                 {
                     ISREZISING = true;
                     ISRESIZINGTOPRIGHT = true;
-                    RESIZESTART = PointToScreen(new System.Drawing.Point(_with1.X, _with1.Y));
+                    RESIZESTART = PointToScreen(new System.Drawing.Point(e.X, e.Y));
                 }
 
                 if (R4.Contains(MOUSEPOS))
                 {
                     ISREZISING = true;
                     ISRESIZINGLEFT = true;
-                    RESIZESTART = PointToScreen(new System.Drawing.Point(_with1.X, _with1.Y));
+                    RESIZESTART = PointToScreen(new System.Drawing.Point(e.X, e.Y));
                 }
 
                 if (R5.Contains(MOUSEPOS))
@@ -195,7 +193,7 @@ namespace priromex.PixelExerciser
                     // Keeps the grab offset inside the form. MouseMove places Location at the
                     // screen mouse position minus this offset, so the grabbed point stays under
                     // the cursor.
-                    MOUSEPOS = new System.Drawing.Point(_with1.X, _with1.Y);
+                    MOUSEPOS = new System.Drawing.Point(e.X, e.Y);
                     this.Cursor = System.Windows.Forms.Cursors.SizeAll;
                 }
 
@@ -203,28 +201,28 @@ namespace priromex.PixelExerciser
                 {
                     ISREZISING = true;
                     ISRESIZINGRIGHT = true;
-                    RESIZESTART = PointToScreen(new System.Drawing.Point(_with1.X, _with1.Y));
+                    RESIZESTART = PointToScreen(new System.Drawing.Point(e.X, e.Y));
                 }
 
                 if (R7.Contains(MOUSEPOS))
                 {
                     ISREZISING = true;
                     ISRESIZINGBOTTOMLEFT = true;
-                    RESIZESTART = PointToScreen(new System.Drawing.Point(_with1.X, _with1.Y));
+                    RESIZESTART = PointToScreen(new System.Drawing.Point(e.X, e.Y));
                 }
 
                 if (R8.Contains(MOUSEPOS))
                 {
                     ISREZISING = true;
                     ISRESIZINGBOTTOM = true;
-                    RESIZESTART = PointToScreen(new System.Drawing.Point(_with1.X, _with1.Y));
+                    RESIZESTART = PointToScreen(new System.Drawing.Point(e.X, e.Y));
                 }
 
                 if (R9.Contains(MOUSEPOS))
                 {
                     ISREZISING = true;
                     ISRESIZINGBOTTOMRIGHT = true;
-                    RESIZESTART = PointToScreen(new System.Drawing.Point(_with1.X, _with1.Y));
+                    RESIZESTART = PointToScreen(new System.Drawing.Point(e.X, e.Y));
                 }
             }
         }
@@ -398,10 +396,9 @@ namespace priromex.PixelExerciser
                 // shows instead.
                 if (!TIMERSTARTED)
                 {
-                    var _with2 = e.Graphics;
-                    _with2.FillRectangle(Brushes.Red, RR);
-                    _with2.FillRectangle(Brushes.Green, RG);
-                    _with2.FillRectangle(Brushes.Blue, RB);
+                    e.Graphics.FillRectangle(Brushes.Red, RR);
+                    e.Graphics.FillRectangle(Brushes.Green, RG);
+                    e.Graphics.FillRectangle(Brushes.Blue, RB);
                 }
             }
         }
