@@ -508,8 +508,7 @@ namespace priromex.PixelExerciser
             }
             // The dialog reads and writes size and location through GlobalVariables. The values
             // are applied only on OK.
-            Point LOCATION = this.Location;
-            GlobalVariables.SP_LOCATIONX = LOCATION.X;
+            GlobalVariables.SP_LOCATIONX = this.Location.X;
             GlobalVariables.SP_LOCATIONY = this.Location.Y;
             GlobalVariables.SP_SIZEX = this.Width;
             GlobalVariables.SP_SIZEY = this.Height;
@@ -518,9 +517,9 @@ namespace priromex.PixelExerciser
             if (this._frmSetSize.DialogResult == DialogResult.OK)
             {
                 this._frmSetSize.Dispose();
-                this.Width = Convert.ToInt32(GlobalVariables.SP_SIZEX);
-                this.Height = Convert.ToInt32(GlobalVariables.SP_SIZEY);
-                this.Location = new Point(Convert.ToInt32(GlobalVariables.SP_LOCATIONX), Convert.ToInt32(GlobalVariables.SP_LOCATIONY));
+                this.Width = GlobalVariables.SP_SIZEX;
+                this.Height = GlobalVariables.SP_SIZEY;
+                this.Location = new Point(GlobalVariables.SP_LOCATIONX, GlobalVariables.SP_LOCATIONY);
                 this.ShowApplication();
                 this.Invalidate();
                 return;
