@@ -33,7 +33,7 @@ namespace priromex.PixelExerciser
 			base.Dispose(disposing);
 		}
 		#region Windows Form Designer generated code
-		/// <summary>Construct and arrange the Widget tree</summary>
+		/// <summary>Creates and lays out the form's controls.</summary>
 		private void InitializeComponent()
 		{
 			components = new System.ComponentModel.Container();
@@ -127,21 +127,21 @@ namespace priromex.PixelExerciser
 			// toggleBlackWhiteToolStripMenuItem
 			//
 			this.toggleBlackWhiteToolStripMenuItem.Name = "toggleBlackWhiteToolStripMenuItem";
-			this.toggleBlackWhiteToolStripMenuItem.Size = new System.Drawing.Size(176, 22); ;
+			this.toggleBlackWhiteToolStripMenuItem.Size = new System.Drawing.Size(176, 22);
 			this.toggleBlackWhiteToolStripMenuItem.Text = "Toggle Black/White";
 			this.toggleBlackWhiteToolStripMenuItem.Click += new EventHandler(this.toggleBlackWhiteToolStripMenuItem_Click);
 			//
 			// toggleFullscreenToolStripMenuItem
 			//
 			this.toggleFullscreenToolStripMenuItem.Name = "toggleFullscreenToolStripMenuItem";
-			this.toggleFullscreenToolStripMenuItem.Size = new System.Drawing.Size(176, 22); ;
+			this.toggleFullscreenToolStripMenuItem.Size = new System.Drawing.Size(176, 22);
 			this.toggleFullscreenToolStripMenuItem.Text = "Exit FullScreen";
 			this.toggleFullscreenToolStripMenuItem.Click += new EventHandler(this.toggleFullscreenToolStripMenuItem_Click);
 			//
 			// helpToolStripMenuItem1
 			//
 			this.helpToolStripMenuItem1.Name = "helpToolStripMenuItem1";
-			this.helpToolStripMenuItem1.Size = new System.Drawing.Size(176, 22); ;
+			this.helpToolStripMenuItem1.Size = new System.Drawing.Size(176, 22);
 			this.helpToolStripMenuItem1.Text = "Help";
 			this.helpToolStripMenuItem1.Click += new EventHandler(this.helpToolStripMenuItem1_Click);
 			//

@@ -50,7 +50,7 @@ namespace priromex.PixelExerciser
         private frmSettings _frmSettings;
         private frmHelp _frmHelp;
         private frmSetSize _frmSetSize;
-        #endregion constructor
+        #endregion
         public frmPixelExerciser()
         {
             InitializeComponent();
