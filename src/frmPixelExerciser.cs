@@ -80,8 +80,7 @@ namespace priromex.PixelExerciser
         {
             bool IsOpen = false;
 
-            FormCollection fc = Application.OpenForms;
-            foreach (Form frm in fc)
+            foreach (Form frm in Application.OpenForms)
             {
                 if (frm.Equals(FORMNAME))
                 {
